@@ -1,0 +1,26 @@
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using System.Security.Cryptography;
+using Fenlalio.Connect.DataAccess;
+
+
+
+namespace Fenlalio.Connect.DataAccess
+{
+    /// <summary>
+    /// Language-specific text for a material, keyed by company, material and language together.
+    /// </summary>
+    public class MasterDataMaterial_tblVCNmaterialDescription
+    {
+        public string chaCompanyFK;
+        public string chaMaterialFK;
+        public string chaLanguageID;
+        public string chaMaterialDescription;
+    }
+}

@@ -1,0 +1,24 @@
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using System.Security.Cryptography;
+using Fenlalio.Connect.DataAccess;
+
+namespace Fenlalio.Connect.DataAccess
+{    
+/// <summary>
+/// Result of a material lookup: the material text, its unit's text and any error, returned together
+/// in one reply.
+/// </summary>
+public class MaterialOutput
+    {
+        public MasterDataMaterial_tblVCNmaterialDescription MaterialDescription;
+        public MasterDataUom_tblVCNuomDescription UoMDescription;
+        public MasterDataOutput_Error OutputError;
+    }
+}
