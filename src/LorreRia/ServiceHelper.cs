@@ -512,6 +512,7 @@ namespace LorreRia
             masterDataUom_tblVCNuomConvert.bitCode2 = masterDataUom_tblVCNuom.bitCode2;
             masterDataUom_tblVCNuomConvert.bitCode2Specified = true;
             masterDataUom_tblVCNuomConvert.bitComercialCode = masterDataUom_tblVCNuom.bitComercialCode;
+            masterDataUom_tblVCNuomConvert.bitComercialCodeSpecified = true;
             masterDataUom_tblVCNuomConvert.bitCompromiseCode = masterDataUom_tblVCNuom.bitCompromiseCode;
             masterDataUom_tblVCNuomConvert.bitCompromiseCodeSpecified = true;
             masterDataUom_tblVCNuomConvert.bitFamilyUnit = masterDataUom_tblVCNuom.bitFamilyUnit;
