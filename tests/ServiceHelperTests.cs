@@ -185,7 +185,7 @@ namespace LorreRia.Tests
         public void UnitsAreSentWithEveryFlaggedMember()
         {
             MasterDataUom_tblVCNuom[] units = ServiceHelper.convertArrayMasterDataUom_tblVCNuom(new[] {
-                new Data.MasterDataUom_tblVCNuom { chaCompanyFK = "C1", chaUoMID = "KG", bitComercialCode = true, numConversionNumerator = 1000 } });
+                new Data.MasterDataUom_tblVCNuom { chaCompanyFK = "C1", chaUoMID = "KG", bitComercialCode = true, numConversionNumerator = 1000, decConversionConstant = 273.15m } });
             MasterDataUom_tblVCNuomDescription[] descriptions = ServiceHelper.convertArrayMasterDataUom_tblVCNuomDescription(new[] {
                 new Data.MasterDataUom_tblVCNuomDescription { chaCompanyFK = "C1", chaUoMFK = "KG", chaLanguageID = "EN", chaUoMDescription = "Kilogram" } });
 
@@ -193,6 +193,8 @@ namespace LorreRia.Tests
             Assert.Contains("<chaUoMID>KG</chaUoMID>", xml);
             Assert.Contains("<bitComercialCode>true</bitComercialCode>", xml);
             Assert.Contains("<numConversionNumerator>1000</numConversionNumerator>", xml);
+            Assert.Contains("<decConversionConstant>273.15</decConversionConstant>", xml);
+            Assert.Equal(273.15m, ((MasterDataUom_tblVCNuom)new XmlSerializer(typeof(MasterDataUom_tblVCNuom), "http://schemas.datacontract.org/2004/07/Fenlalio.Connect.DataAccess").Deserialize(new StringReader(xml))).decConversionConstant);
             foreach (string flagged in new[] { "bit3DigitsCode", "bit6DigitsCode", "bitCode1", "bitCode2", "bitCompromiseCode", "bitFamilyUnit",
                 "decConversionConstant", "floPressValue", "floTemperatureValue", "numConversionDenominator", "numConversionExponential10",
                 "numDecimalPlaces", "numDecimalPlaces2", "numExponential2", "numPressUni", "numTemperatureUnit" })

@@ -140,7 +140,7 @@ namespace LorreRia {
         
         private string chaUoMIDField;
         
-        private int decConversionConstantField;
+        private decimal decConversionConstantField;
         
         private bool decConversionConstantFieldSpecified;
         
@@ -357,7 +357,7 @@ namespace LorreRia {
             }
         }
         
-        public int decConversionConstant {
+        public decimal decConversionConstant {
             get {
                 return this.decConversionConstantField;
             }

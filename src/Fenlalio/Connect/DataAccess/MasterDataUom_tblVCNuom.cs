@@ -13,7 +13,7 @@ using Fenlalio.Connect.DataAccess;
 namespace Fenlalio.Connect.DataAccess
 {
     /// <summary>
-    /// One unit of measure per company; the conversion parts are all ints, so fractional factors
+    /// One unit of measure per company; its conversion factor is in ints, so fractional factors
     /// can only be expressed through the numerator, denominator and power-of-ten fields together.
     /// </summary>
     public class MasterDataUom_tblVCNuom
@@ -31,11 +31,7 @@ namespace Fenlalio.Connect.DataAccess
         public int numConversionNumerator;
         public int numConversionDenominator;
         public int numConversionExponential10;
-        /// <summary>
-        /// Held as an int despite its dec prefix, so any fractional constant is truncated on
-        /// assignment.
-        /// </summary>
-        public int decConversionConstant;
+        public decimal decConversionConstant;
         public int numExponential2;
         public int numDecimalPlaces2;
         public string chaISOCode;
