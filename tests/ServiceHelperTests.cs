@@ -7,8 +7,9 @@ using Data = Fenlalio.Connect.DataAccess;
 namespace LorreRia.Tests
 {
     /// <summary>
-    /// One test for each job in JOBS.md, then the rules the jobs rest on. As in ServiceHelper, an
-    /// unqualified record name is the LorreRia proxy record; Data. names the data-layer record.
+    /// One test for each kind of record the callers convert, then the rules the conversions rest on.
+    /// As in ServiceHelper, an unqualified record name is the LorreRia proxy record; Data. names the
+    /// data-layer record.
     /// </summary>
     public class ServiceHelperTests
     {
@@ -22,7 +23,7 @@ namespace LorreRia.Tests
             return writer.ToString();
         }
 
-        #region Jobs
+        #region Conversions
 
         [Fact]
         public void SyncReplyIsCopiedToDataLayer()
